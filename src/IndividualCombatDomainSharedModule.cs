@@ -35,8 +35,8 @@ namespace Zalvotia.Ics.IndividualCombat
 
             Configure<AbpExceptionLocalizationOptions>(options =>
             {
-                  // Error codes prefixed "IndividualCombat:" are translated through this resource.
-                  options.MapCodeNamespace("IndividualCombat", typeof(Localization.IndividualCombatResource));
+                // Error codes prefixed "IndividualCombat:" are translated through this resource.
+                options.MapCodeNamespace("IndividualCombat", typeof(Localization.IndividualCombatResource));
             });
         }
     }
